@@ -1,5 +1,4 @@
 using EvraVel.App_Start;
-using Metodos_Comunes;
 using System;
 using System.Web;
 using System.Web.UI;

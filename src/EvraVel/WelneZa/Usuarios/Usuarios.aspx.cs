@@ -1,4 +1,3 @@
-using Metodos_Comunes.Validaciones;
 using System;
 using System.Web;
 using System.Web.UI;
