@@ -5,7 +5,7 @@ bash serve.sh > /tmp/evravel-serve.log 2>&1 &
 trap 'kill $!' EXIT
 passed=0 failed=0
 check() { # address, heading, then curl's other arguments
-    page=$(curl -sf --retry 60 --retry-connrefused --retry-delay 3 "http://127.0.0.1:8080$1" "${@:3}")
+    page=$(curl -sf --retry 20 --retry-connrefused --retry-delay 3 "http://127.0.0.1:8080$1" "${@:3}")
     if grep -qzE "id=\"[^\"]*form1\".*<h1>$2</h1>.*</form>" <<< "$page"; then
         passed=$((passed + 1))
     else
