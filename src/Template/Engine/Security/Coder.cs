@@ -25,7 +25,7 @@ namespace Template.Engine.Security
 				for (int i = 0; i < btyArray_.Length; i++)
 				{
 					// A byte XOR 0x2E stays within 0-255, so ToByte cannot overflow.
-					btyArray_[i] = System.Convert.ToByte(Xor ^ System.Convert.ToInt32(btyArray_[i]));
+					btyArray_[i] = System.Convert.ToByte(Xor ^ btyArray_[i]);
 				}
 				return System.Convert.ToBase64String(btyArray_).Replace("+", "|");
 			}
@@ -46,7 +46,7 @@ namespace Template.Engine.Security
 				byte[] btyArray_ = System.Convert.FromBase64String(String_.Replace("|", "+"));
 				for (int i = 0; i < btyArray_.Length; i++)
 				{
-					btyArray_[i] = System.Convert.ToByte(Xor ^ System.Convert.ToInt32(btyArray_[i]));
+					btyArray_[i] = System.Convert.ToByte(Xor ^ btyArray_[i]);
 				}
 				return System.Text.Encoding.UTF8.GetString(btyArray_);
 			}
